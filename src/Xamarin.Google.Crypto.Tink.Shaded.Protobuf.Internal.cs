@@ -1,0 +1,272 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
+{
+	public partial class Internal
+	{
+
+		internal partial class IProtobufListInvoker : global::Java.Lang.Object, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList {
+
+			/// <summary>
+			/// This invoker wraps a Java object that implements Internal$ProtobufList without a
+			/// managed subclass, forwarding each call over JNI. The class name string must be the
+			/// Java binary name, with $ for the nested interface, or the peer members cannot
+			/// resolve the class.
+			/// </summary>
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/Internal$ProtobufList", typeof (IProtobufListInvoker));
+
+#pragma warning disable 0169
+			/// <summary>
+			/// Creates the delegate for the native callback once and keeps it in a static field.
+			/// Every request gets the same instance, and the static field keeps it reachable for as
+			/// long as Java may call it.
+			/// </summary>
+			static Delegate GetToArray_arrayLjava_lang_Object_Handler ()
+			{
+				if (cb_toArray_arrayLjava_lang_Object_ == null)
+					cb_toArray_arrayLjava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_ToArray_arrayLjava_lang_Object_);
+				return cb_toArray_arrayLjava_lang_Object_;
+			}
+
+			/// <summary>
+			/// This is the entry point Java reaches when Java code calls toArray(Object[]) on a
+			/// list implemented in managed code. It converts the handles in, calls the managed
+			/// ToArray, and converts the result back into a Java array.
+			/// </summary>
+			static IntPtr n_ToArray_arrayLjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_a)
+			{
+				// Finds the managed object behind the Java peer that received the call.
+				// DoNotTransfer is used because the handle belongs to this callback's JNI frame.
+				// The ! asserts that such a peer exists.
+				global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList __this = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				// The incoming Java array is turned into a managed Java.Lang.Object array for the
+				// managed implementation. DoNotTransfer leaves the reference owned by the Java
+				// caller's frame, so it is not released here.
+				global::Java.Lang.Object[] a = (global::Java.Lang.Object[]) global::Android.Runtime.JNIEnv.GetArray (native_a, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+				// The managed result is marshaled into a new Java array, and its handle is
+				// returned to Java as the method's result. This must happen before the copy-back
+				// below, because the managed call is what may fill a.
+				IntPtr __ret = JNIEnv.NewArray (__this.ToArray (a));
+				// The managed implementation may have filled the array in place. Copying it back
+				// into the Java array makes those writes visible to the Java caller. When no
+				// managed array was obtained, there is nothing to copy back.
+				if (a != null)
+					JNIEnv.CopyArray (a, native_a);
+				return __ret;
+			}
+#pragma warning restore 0169
+
+			public unsafe global::Java.Lang.Object[] ToArray ()
+			{
+				// The method ID is looked up on first use and then cached, with IntPtr.Zero
+				// meaning not yet resolved. The name and descriptor must match the Java method
+				// exactly, or the lookup fails.
+				if (id_toArray == IntPtr.Zero)
+					id_toArray = JNIEnv.GetMethodID (class_ref, "toArray", "()[Ljava/lang/Object;");
+				// TransferLocalRef hands the local reference returned by the call to GetArray,
+				// which takes ownership of it. Deleting it here as well would release it twice.
+				return (global::Java.Lang.Object[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_toArray), JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
+			}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.ProtobufList']/method[@name='toArray' and count(parameter)=1 and parameter[1][@type='E[]']]"
+			public unsafe global::Java.Lang.Object[] ToArray (global::Java.Lang.Object[] a)
+			{
+				// This overload has its own cached ID. The parameter part of the descriptor,
+				// ([Ljava/lang/Object;), is what tells it apart from the no-argument toArray; both
+				// share the name and return type.
+				if (id_toArray_arrayLjava_lang_Object_ == IntPtr.Zero)
+					id_toArray_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "toArray", "([Ljava/lang/Object;)[Ljava/lang/Object;");
+				// Marshals the caller's array into a new Java array so Java can read it and write
+				// into it. This method holds the resulting local reference.
+				IntPtr native_a = JNIEnv.NewArray (a);
+				
+				// Reserves one JValue per Java parameter on the stack. It is valid only for the
+				// duration of this call and must not be stored.
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_a);
+				// The Java method returns its own array, separate from the argument, and that
+				// array is what gets converted here. TransferLocalRef passes ownership of the
+				// returned reference to GetArray.
+				global::Java.Lang.Object[] __ret = (global::Java.Lang.Object[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_toArray_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
+				// Java may have stored into the array it was handed, so its contents are copied
+				// back into the caller's array. The copy must come before the local reference is
+				// deleted, because it reads from that reference. When the caller passed null there
+				// is no managed array to refresh.
+				if (a != null) {
+					JNIEnv.CopyArray (native_a, a);
+					JNIEnv.DeleteLocalRef (native_a);
+				}
+				// The returned array comes from the Java call's return value, not from the
+				// argument. A caller that needs the in-place result should read a instead.
+				return __ret;
+			}
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.BooleanList']"
+		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$BooleanList", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IBooleanListInvoker")]
+		public partial interface IBooleanList : global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList, global::Java.Util.IList, global::Java.Util.ICollection, global::Java.Lang.IIterable, global::Java.Util.IRandomAccess {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.BooleanList']/method[@name='addBoolean' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("addBoolean", "(Z)V", "GetAddBoolean_ZHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IBooleanListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			void AddBoolean (bool p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.BooleanList']/method[@name='getBoolean' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("getBoolean", "(I)Z", "GetGetBoolean_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IBooleanListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			bool GetBoolean (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.BooleanList']/method[@name='mutableCopyWithCapacity' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$BooleanList;", "GetMutableCopyWithCapacity_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IBooleanListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			new global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.BooleanList']/method[@name='setBoolean' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='boolean']]"
+			[Register ("setBoolean", "(IZ)Z", "GetSetBoolean_IZHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IBooleanListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			bool SetBoolean (int p0, bool p1);
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.DoubleList']"
+		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$DoubleList", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IDoubleListInvoker")]
+		public partial interface IDoubleList : global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList, global::Java.Util.IList, global::Java.Util.ICollection, global::Java.Lang.IIterable, global::Java.Util.IRandomAccess {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.DoubleList']/method[@name='addDouble' and count(parameter)=1 and parameter[1][@type='double']]"
+			[Register ("addDouble", "(D)V", "GetAddDouble_DHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IDoubleListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			void AddDouble (double p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.DoubleList']/method[@name='getDouble' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("getDouble", "(I)D", "GetGetDouble_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IDoubleListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			double GetDouble (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.DoubleList']/method[@name='mutableCopyWithCapacity' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$DoubleList;", "GetMutableCopyWithCapacity_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IDoubleListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			new global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.DoubleList']/method[@name='setDouble' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='double']]"
+			[Register ("setDouble", "(ID)D", "GetSetDouble_IDHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IDoubleListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			double SetDouble (int p0, double p1);
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.EnumLite']"
+		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$EnumLite", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IEnumLiteInvoker")]
+		public partial interface IEnumLite : global::Android.Runtime.IJavaObject {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.EnumLite']/method[@name='getNumber' and count(parameter)=0]"
+			int Number {
+				// The getter binds to Java getNumber with descriptor ()I. The handler string names
+				// the static connector on IEnumLiteInvoker, so renaming either side breaks the
+				// registration.
+				[Register ("getNumber", "()I", "GetGetNumberHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IEnumLiteInvoker, Xamarin.Google.Crypto.Tink.Android")]
+				get;
+			}
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.EnumLiteMap']"
+		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$EnumLiteMap", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IEnumLiteMapInvoker")]
+		[global::Java.Interop.JavaTypeParameters (new string [] {"T extends com.google.crypto.tink.shaded.protobuf.Internal.EnumLite"})]
+		public partial interface IEnumLiteMap : global::Android.Runtime.IJavaObject {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.EnumLiteMap']/method[@name='findValueByNumber' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("findValueByNumber", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$EnumLite;", "GetFindValueByNumber_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IEnumLiteMapInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			[return: global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
+			Java.Lang.Object? FindValueByNumber (int p0);
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.FloatList']"
+		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$FloatList", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IFloatListInvoker")]
+		public partial interface IFloatList : global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList, global::Java.Util.IList, global::Java.Util.ICollection, global::Java.Lang.IIterable, global::Java.Util.IRandomAccess {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.FloatList']/method[@name='addFloat' and count(parameter)=1 and parameter[1][@type='float']]"
+			[Register ("addFloat", "(F)V", "GetAddFloat_FHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IFloatListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			void AddFloat (float p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.FloatList']/method[@name='getFloat' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("getFloat", "(I)F", "GetGetFloat_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IFloatListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			float GetFloat (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.FloatList']/method[@name='mutableCopyWithCapacity' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$FloatList;", "GetMutableCopyWithCapacity_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IFloatListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			new global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.FloatList']/method[@name='setFloat' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='float']]"
+			[Register ("setFloat", "(IF)F", "GetSetFloat_IFHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IFloatListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			float SetFloat (int p0, float p1);
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.IntList']"
+		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$IntList", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IIntListInvoker")]
+		public partial interface IIntList : global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList, global::Java.Util.IList, global::Java.Util.ICollection, global::Java.Lang.IIterable, global::Java.Util.IRandomAccess {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.IntList']/method[@name='addInt' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("addInt", "(I)V", "GetAddInt_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IIntListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			void AddInt (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.IntList']/method[@name='getInt' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("getInt", "(I)I", "GetGetInt_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IIntListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			int GetInt (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.IntList']/method[@name='mutableCopyWithCapacity' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$IntList;", "GetMutableCopyWithCapacity_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IIntListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			new global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.IntList']/method[@name='setInt' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+			[Register ("setInt", "(II)I", "GetSetInt_IIHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IIntListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			int SetInt (int p0, int p1);
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.LongList']"
+		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$LongList", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/ILongListInvoker")]
+		public partial interface ILongList : global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList, global::Java.Util.IList, global::Java.Util.ICollection, global::Java.Lang.IIterable, global::Java.Util.IRandomAccess {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.LongList']/method[@name='addLong' and count(parameter)=1 and parameter[1][@type='long']]"
+			[Register ("addLong", "(J)V", "GetAddLong_JHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/ILongListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			void AddLong (long p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.LongList']/method[@name='getLong' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("getLong", "(I)J", "GetGetLong_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/ILongListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			long GetLong (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.LongList']/method[@name='mutableCopyWithCapacity' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$LongList;", "GetMutableCopyWithCapacity_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/ILongListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			new global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int p0);
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.LongList']/method[@name='setLong' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='long']]"
+			[Register ("setLong", "(IJ)J", "GetSetLong_IJHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/ILongListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			long SetLong (int p0, long p1);
+
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.ProtobufList']"
+		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$ProtobufList", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IProtobufListInvoker")]
+		[global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
+		public partial interface IProtobufList : global::Java.Util.IList, global::Java.Util.ICollection, global::Java.Lang.IIterable, global::Java.Util.IRandomAccess {
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.ProtobufList']/method[@name='isModifiable' and count(parameter)=0]"
+			bool IsModifiable {
+				// The getter binds to Java isModifiable with descriptor ()Z. The handler string
+				// must name an existing static connector on IProtobufListInvoker for the
+				// registration to resolve.
+				[Register ("isModifiable", "()Z", "GetIsModifiableHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IProtobufListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+				get;
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.ProtobufList']/method[@name='makeImmutable' and count(parameter)=0]"
+			[Register ("makeImmutable", "()V", "GetMakeImmutableHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IProtobufListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			void MakeImmutable ();
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.ProtobufList']/method[@name='mutableCopyWithCapacity' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$ProtobufList;", "GetMutableCopyWithCapacity_IHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IProtobufListInvoker, Xamarin.Google.Crypto.Tink.Android")]
+			[return: global::Java.Interop.JavaTypeParameters (new string [] {"E"})]
+			global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList? MutableCopyWithCapacity (int p0);
+
+		}
+	}
+}
