@@ -82,6 +82,212 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 				}
 				return __ret;
 			}
+
+			IntPtr class_ref;
+			static Delegate cb_toArray_arrayLjava_lang_Object_;
+			IntPtr id_toArray;
+			IntPtr id_toArray_arrayLjava_lang_Object_;
+			IntPtr id_iterator;
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			static IntPtr Validate (IntPtr a)
+			{
+				if (!JNIEnv.IsInstanceOf (a, java_class_ref))
+					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (a)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.IntList'.");
+				return a;
+			}
+
+			public IIntListInvoker (IntPtr a, JniHandleOwnership b) : base (Validate (a), b)
+			{
+				IntPtr __java_lang_class_ref   = JNIEnv.GetObjectClass (Handle);
+				class_ref                      = JNIEnv.NewGlobalRef (__java_lang_class_ref);
+				JNIEnv.DeleteLocalRef (__java_lang_class_ref);
+			}
+
+			static Delegate cb_addInt_I;
+#pragma warning disable 0169
+			static Delegate GetAddInt_IHandler ()
+			{
+				if (cb_addInt_I == null)
+					cb_addInt_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_V) n_AddInt_I);
+				return cb_addInt_I;
+			}
+
+			static void n_AddInt_I (IntPtr jnienv, IntPtr native__this, int element)
+			{
+				global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IIntList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).AddInt (element);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_addInt_I;
+			[Register ("addInt", "(I)V", "GetAddInt_IHandler")]
+			public unsafe void AddInt (int a)
+			{
+				if (id_addInt_I == IntPtr.Zero)
+					id_addInt_I = JNIEnv.GetMethodID (class_ref, "addInt", "(I)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (a);
+				JNIEnv.CallVoidMethod  (Handle, id_addInt_I, __args);
+			}
+
+			static Delegate cb_getInt_I;
+#pragma warning disable 0169
+			static Delegate GetGetInt_IHandler ()
+			{
+				if (cb_getInt_I == null)
+					cb_getInt_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_I) n_GetInt_I);
+				return cb_getInt_I;
+			}
+
+			static int n_GetInt_I (IntPtr jnienv, IntPtr native__this, int index)
+			{
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IIntList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetInt (index);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_getInt_I;
+			[Register ("getInt", "(I)I", "GetGetInt_IHandler")]
+			public unsafe int GetInt (int index)
+			{
+				if (id_getInt_I == IntPtr.Zero)
+					id_getInt_I = JNIEnv.GetMethodID (class_ref, "getInt", "(I)I");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (index);
+				return JNIEnv.CallIntMethod  (Handle, id_getInt_I, __args);
+			}
+
+			static Delegate cb_setInt_II;
+#pragma warning disable 0169
+			static Delegate GetSetInt_IIHandler ()
+			{
+				if (cb_setInt_II == null)
+					cb_setInt_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_I) n_SetInt_II);
+				return cb_setInt_II;
+			}
+
+			static int n_SetInt_II (IntPtr jnienv, IntPtr native__this, int index, int element)
+			{
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IIntList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetInt (index, element);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_setInt_II;
+			[Register ("setInt", "(II)I", "GetSetInt_IIHandler")]
+			public unsafe int SetInt (int index, int element)
+			{
+				if (id_setInt_II == IntPtr.Zero)
+					id_setInt_II = JNIEnv.GetMethodID (class_ref, "setInt", "(II)I");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (element);
+				return JNIEnv.CallIntMethod  (Handle, id_setInt_II, __args);
+			}
+
+			static Delegate cb_mutableCopyWithCapacity_I;
+#pragma warning disable 0169
+			static Delegate GetMutableCopyWithCapacity_IHandler ()
+			{
+				if (cb_mutableCopyWithCapacity_I == null)
+					cb_mutableCopyWithCapacity_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_L) n_MutableCopyWithCapacity_I);
+				return cb_mutableCopyWithCapacity_I;
+			}
+
+			static IntPtr n_MutableCopyWithCapacity_I (IntPtr jnienv, IntPtr native__this, int capacity)
+			{
+				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IIntList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MutableCopyWithCapacity (capacity));
+			}
+#pragma warning restore 0169
+
+			IntPtr id_mutableCopyWithCapacity_I;
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$IntList;", "GetMutableCopyWithCapacity_IHandler")]
+			public unsafe global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int capacity)
+			{
+				if (id_mutableCopyWithCapacity_I == IntPtr.Zero)
+					id_mutableCopyWithCapacity_I = JNIEnv.GetMethodID (class_ref, "mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$IntList;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (capacity);
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (JNIEnv.CallObjectMethod  (Handle, id_mutableCopyWithCapacity_I, __args), JniHandleOwnership.TransferLocalRef);
+			}
+
+			static Delegate cb_isModifiable;
+#pragma warning disable 0169
+			static Delegate GetIsModifiableHandler ()
+			{
+				if (cb_isModifiable == null)
+					cb_isModifiable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsModifiable);
+				return cb_isModifiable;
+			}
+
+			static bool n_IsModifiable (IntPtr jnienv, IntPtr native__this)
+			{
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsModifiable;
+			}
+#pragma warning restore 0169
+
+			IntPtr id_isModifiable;
+			[Register ("isModifiable", "()Z", "GetIsModifiableHandler")]
+			public unsafe bool IsModifiable {
+				get {
+					if (id_isModifiable == IntPtr.Zero)
+						id_isModifiable = JNIEnv.GetMethodID (class_ref, "isModifiable", "()Z");
+					return JNIEnv.CallBooleanMethod  (Handle, id_isModifiable);
+				}
+			}
+
+			static Delegate cb_makeImmutable;
+#pragma warning disable 0169
+			static Delegate GetMakeImmutableHandler ()
+			{
+				if (cb_makeImmutable == null)
+					cb_makeImmutable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_MakeImmutable);
+				return cb_makeImmutable;
+			}
+
+			static void n_MakeImmutable (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MakeImmutable ();
+			}
+#pragma warning restore 0169
+
+			IntPtr id_makeImmutable;
+			[Register ("makeImmutable", "()V", "GetMakeImmutableHandler")]
+			public unsafe void MakeImmutable ()
+			{
+				if (id_makeImmutable == IntPtr.Zero)
+					id_makeImmutable = JNIEnv.GetMethodID (class_ref, "makeImmutable", "()V");
+				JNIEnv.CallVoidMethod  (Handle, id_makeImmutable);
+			}
+
+			/// <summary>
+			/// Walks the Java list through its own iterator, so a foreach sees the boxed Java
+			/// elements in list order.
+			/// </summary>
+			public global::System.Collections.IEnumerator GetEnumerator ()
+			{
+				if (id_iterator == IntPtr.Zero)
+					id_iterator = JNIEnv.GetMethodID (class_ref, "iterator", "()Ljava/util/Iterator;");
+				var __it = global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (JNIEnv.CallObjectMethod  (Handle, id_iterator), JniHandleOwnership.TransferLocalRef);
+				while (__it.HasNext)
+					yield return __it.Next ();
+			}
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/class[@name='Internal.LongList']"
@@ -717,6 +923,13 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 					cb_indexOf_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_I) n_IndexOf_Ljava_lang_Object_);
 				return cb_indexOf_Ljava_lang_Object_;
 			}
+
+			static int n_IndexOf_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_o)
+			{
+				global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.ILongList __this = global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.ILongList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Object o = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_o, JniHandleOwnership.DoNotTransfer);
+				return ((global::Java.Util.IList) __this).IndexOf (o);
+			}
 #pragma warning restore 0169
 
 			/// <summary>
@@ -750,6 +963,15 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			IntPtr id_toArray;
 			static Delegate cb_toArray_arrayLjava_lang_Object_;
 			IntPtr id_toArray_arrayLjava_lang_Object_;
+
+			public global::System.Collections.IEnumerator GetEnumerator ()
+			{
+				if (id_iterator == IntPtr.Zero)
+					id_iterator = JNIEnv.GetMethodID (class_ref, "iterator", "()Ljava/util/Iterator;");
+				var __it = global::Java.Lang.Object.GetObject<global::Java.Util.IIterator> (JNIEnv.CallObjectMethod  (Handle, id_iterator), JniHandleOwnership.TransferLocalRef);
+				while (__it.HasNext)
+					yield return __it.Next ();
+			}
 		}
 	}
 }

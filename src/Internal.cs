@@ -625,6 +625,11 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 				return cb_get_I;
 			}
 
+			static IntPtr n_Get_I (IntPtr jnienv, IntPtr native__this, int index)
+			{
+				return JNIEnv.ToLocalJniHandle (((global::Java.Util.IList) global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IDoubleList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!).Get (index));
+			}
+
 			IntPtr id_get_I;
 
 #pragma warning disable 0169

@@ -9,7 +9,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 	/// this interface.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/google/crypto/tink/shaded/protobuf/MessageLite$Builder", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker")]
-	public interface IMessageLiteBuilder : global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteOrBuilder, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Java.Lang.ICloneable
+	public partial interface IMessageLiteBuilder : global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteOrBuilder, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable, global::Java.Lang.ICloneable
 	{
 		/// <summary>
 		/// Member lookup is keyed to the Java interface name, and isInterface marks the lookups as
@@ -113,60 +113,5 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
-
-		/// <summary>
-		/// From here on the members have no default body. Their connector strings name
-		/// IMessageLiteBuilderInvoker, so Java calls into a managed implementation go through that
-		/// type's handlers.
-		/// </summary>
-		[global::Android.Runtime.Register ("clone", "()Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetCloneHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object Clone ();
-
-		/// <summary>
-		/// System.IO.Stream is marshalled as java.io.InputStream, and the Java method's boolean
-		/// result comes back as is.
-		/// </summary>
-		[global::Android.Runtime.Register ("mergeDelimitedFrom", "(Ljava/io/InputStream;)Z", "GetMergeDelimitedFrom_Ljava_io_InputStream_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		bool MergeDelimitedFrom (global::System.IO.Stream p0);
-
-		[global::Android.Runtime.Register ("mergeDelimitedFrom", "(Ljava/io/InputStream;Lcom/google/crypto/tink/shaded/protobuf/ExtensionRegistryLite;)Z", "GetMergeDelimitedFrom_Ljava_io_InputStream_Lcom_google_crypto_tink_shaded_protobuf_ExtensionRegistryLite_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		bool MergeDelimitedFrom (global::System.IO.Stream p0, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ExtensionRegistryLite p1);
-
-		/// <summary>
-		/// Each MergeFrom returns the builder as Java.Lang.Object. The overloads differ only in the
-		/// input source and in whether an ExtensionRegistryLite is passed.
-		/// </summary>
-		[global::Android.Runtime.Register ("mergeFrom", "([B)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_arrayBHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (byte[] p0);
-
-		[global::Android.Runtime.Register ("mergeFrom", "([BLcom/google/crypto/tink/shaded/protobuf/ExtensionRegistryLite;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_arrayBLcom_google_crypto_tink_shaded_protobuf_ExtensionRegistryLite_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (byte[] p0, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ExtensionRegistryLite p1);
-
-		[global::Android.Runtime.Register ("mergeFrom", "([BII)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_arrayBIIHandler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (byte[] p0, int p1, int p2);
-
-		[global::Android.Runtime.Register ("mergeFrom", "([BIILcom/google/crypto/tink/shaded/protobuf/ExtensionRegistryLite;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_arrayBIILcom_google_crypto_tink_shaded_protobuf_ExtensionRegistryLite_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (byte[] p0, int p1, int p2, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ExtensionRegistryLite p3);
-
-		[global::Android.Runtime.Register ("mergeFrom", "(Lcom/google/crypto/tink/shaded/protobuf/ByteString;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_Lcom_google_crypto_tink_shaded_protobuf_ByteString_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ByteString p0);
-
-		[global::Android.Runtime.Register ("mergeFrom", "(Lcom/google/crypto/tink/shaded/protobuf/ByteString;Lcom/google/crypto/tink/shaded/protobuf/ExtensionRegistryLite;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_Lcom_google_crypto_tink_shaded_protobuf_ByteString_Lcom_google_crypto_tink_shaded_protobuf_ExtensionRegistryLite_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ByteString p0, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ExtensionRegistryLite p1);
-
-		[global::Android.Runtime.Register ("mergeFrom", "(Lcom/google/crypto/tink/shaded/protobuf/CodedInputStream;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_Lcom_google_crypto_tink_shaded_protobuf_CodedInputStream_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.CodedInputStream p0);
-
-		[global::Android.Runtime.Register ("mergeFrom", "(Lcom/google/crypto/tink/shaded/protobuf/CodedInputStream;Lcom/google/crypto/tink/shaded/protobuf/ExtensionRegistryLite;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_Lcom_google_crypto_tink_shaded_protobuf_CodedInputStream_Lcom_google_crypto_tink_shaded_protobuf_ExtensionRegistryLite_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.CodedInputStream p0, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ExtensionRegistryLite p1);
-
-		[global::Android.Runtime.Register ("mergeFrom", "(Lcom/google/crypto/tink/shaded/protobuf/MessageLite;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_Lcom_google_crypto_tink_shaded_protobuf_MessageLite_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLite p0);
-
-		[global::Android.Runtime.Register ("mergeFrom", "(Ljava/io/InputStream;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_Ljava_io_InputStream_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (global::System.IO.Stream p0);
-
-		[global::Android.Runtime.Register ("mergeFrom", "(Ljava/io/InputStream;Lcom/google/crypto/tink/shaded/protobuf/ExtensionRegistryLite;)Lcom/google/crypto/tink/shaded/protobuf/MessageLite$Builder;", "GetMergeFrom_Ljava_io_InputStream_Lcom_google_crypto_tink_shaded_protobuf_ExtensionRegistryLite_Handler:Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker, Xamarin.Google.Crypto.Tink.Android")]
-		global::Java.Lang.Object MergeFrom (global::System.IO.Stream p0, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ExtensionRegistryLite p1);
 	}
 }

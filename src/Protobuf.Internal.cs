@@ -6,7 +6,6 @@ using Java.Interop;
 
 namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 {
-    [Register("com/google/crypto/tink/shaded/protobuf/Internal", DoNotGenerateAcw = true)]
     public sealed partial class Internal : Java.Lang.Object
     {
         [Register("EMPTY_BYTE_ARRAY")]

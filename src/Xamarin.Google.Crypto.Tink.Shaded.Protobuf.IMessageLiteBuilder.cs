@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='MessageLite.Builder']"
-	[Register ("com/google/crypto/tink/shaded/protobuf/MessageLite$Builder", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.IMessageLiteBuilderInvoker")]
 	public partial interface IMessageLiteBuilder : IMessageLiteOrBuilder, Java.Lang.ICloneable
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='MessageLite.Builder']/method[@name='clone' and count(parameter)=0]"

@@ -105,6 +105,119 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 				return __ret;
 			}
 
+
+			IntPtr class_ref;
+			static Delegate cb_toArray_arrayLjava_lang_Object_;
+			IntPtr id_toArray;
+			IntPtr id_toArray_arrayLjava_lang_Object_;
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			static IntPtr Validate (IntPtr a)
+			{
+				if (!JNIEnv.IsInstanceOf (a, java_class_ref))
+					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (a)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.ProtobufList'.");
+				return a;
+			}
+
+			public IProtobufListInvoker (IntPtr a, JniHandleOwnership b) : base (Validate (a), b)
+			{
+				IntPtr __java_lang_class_ref   = JNIEnv.GetObjectClass (Handle);
+				class_ref                      = JNIEnv.NewGlobalRef (__java_lang_class_ref);
+				JNIEnv.DeleteLocalRef (__java_lang_class_ref);
+			}
+
+			static Delegate cb_mutableCopyWithCapacity_I;
+#pragma warning disable 0169
+			static Delegate GetMutableCopyWithCapacity_IHandler ()
+			{
+				if (cb_mutableCopyWithCapacity_I == null)
+					cb_mutableCopyWithCapacity_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_L) n_MutableCopyWithCapacity_I);
+				return cb_mutableCopyWithCapacity_I;
+			}
+
+			static IntPtr n_MutableCopyWithCapacity_I (IntPtr jnienv, IntPtr native__this, int capacity)
+			{
+				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MutableCopyWithCapacity (capacity));
+			}
+#pragma warning restore 0169
+
+			IntPtr id_mutableCopyWithCapacity_I;
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$ProtobufList;", "GetMutableCopyWithCapacity_IHandler")]
+			public unsafe global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int capacity)
+			{
+				if (id_mutableCopyWithCapacity_I == IntPtr.Zero)
+					id_mutableCopyWithCapacity_I = JNIEnv.GetMethodID (class_ref, "mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$ProtobufList;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (capacity);
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (JNIEnv.CallObjectMethod  (Handle, id_mutableCopyWithCapacity_I, __args), JniHandleOwnership.TransferLocalRef);
+			}
+
+			static Delegate cb_isModifiable;
+#pragma warning disable 0169
+			static Delegate GetIsModifiableHandler ()
+			{
+				if (cb_isModifiable == null)
+					cb_isModifiable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsModifiable);
+				return cb_isModifiable;
+			}
+
+			static bool n_IsModifiable (IntPtr jnienv, IntPtr native__this)
+			{
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsModifiable;
+			}
+#pragma warning restore 0169
+
+			IntPtr id_isModifiable;
+			[Register ("isModifiable", "()Z", "GetIsModifiableHandler")]
+			public unsafe bool IsModifiable {
+				get {
+					if (id_isModifiable == IntPtr.Zero)
+						id_isModifiable = JNIEnv.GetMethodID (class_ref, "isModifiable", "()Z");
+					return JNIEnv.CallBooleanMethod  (Handle, id_isModifiable);
+				}
+			}
+
+			static Delegate cb_makeImmutable;
+#pragma warning disable 0169
+			static Delegate GetMakeImmutableHandler ()
+			{
+				if (cb_makeImmutable == null)
+					cb_makeImmutable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_MakeImmutable);
+				return cb_makeImmutable;
+			}
+
+			static void n_MakeImmutable (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MakeImmutable ();
+			}
+#pragma warning restore 0169
+
+			IntPtr id_makeImmutable;
+			[Register ("makeImmutable", "()V", "GetMakeImmutableHandler")]
+			public unsafe void MakeImmutable ()
+			{
+				if (id_makeImmutable == IntPtr.Zero)
+					id_makeImmutable = JNIEnv.GetMethodID (class_ref, "makeImmutable", "()V");
+				JNIEnv.CallVoidMethod  (Handle, id_makeImmutable);
+			}
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.BooleanList']"

@@ -1,0 +1,9 @@
+using System;
+using Xamarin.Google.Crypto.Tink.Shaded.Protobuf;
+
+// A caller of the binding: builds ByteStrings in the JVM and reads them back.
+var hello = ByteString.CopyFromUtf8 ("hello");
+Console.WriteLine ($"size={hello.Size ()} text={hello.ToStringUtf8 ()}");
+var joined = hello.Concat (ByteString.FromHex ("20776f726c64"));
+Console.WriteLine ($"concat={joined.ToStringUtf8 ()} endsWith(world)={joined.EndsWith (ByteString.CopyFromUtf8 ("world"))}");
+Console.WriteLine ($"substring(6)={joined.Substring (6).ToStringUtf8 ()} hex={BitConverter.ToString (joined.ToByteArray ())}");
