@@ -294,6 +294,8 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 		[global::Android.Runtime.Register ("com/google/crypto/tink/shaded/protobuf/Internal$LongList", DoNotGenerateAcw=true)]
 		internal partial class ILongListInvoker : global::Java.Lang.Object, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.ILongList, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList, global::Java.Util.IList, global::Java.Util.ICollection, global::Java.Lang.IIterable, global::System.Collections.IEnumerable, global::Java.Util.IRandomAccess {
 
+			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/Internal$LongList", typeof (ILongListInvoker));
+
 			/// <summary>
 			/// Global reference to the runtime class of this particular object, which may be a
 			/// subclass of LongList. Every method ID below is looked up against it, which is why

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
@@ -7,7 +8,8 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 	public sealed partial class Internal : global::Java.Lang.Object {
 
 
-		internal partial class IBooleanListInvoker : Java.Lang.Object, Internal.IBooleanList {
+		[global::Android.Runtime.Register ("com/google/crypto/tink/shaded/protobuf/Internal$BooleanList", DoNotGenerateAcw=true)]
+		internal partial class IBooleanListInvoker : Java.Lang.Object, Internal.IBooleanList, Java.Util.IRandomAccess {
 
 			/// <summary>
 			/// Binds this invoker to the Java interface Internal$BooleanList. The JNI name must
@@ -118,10 +120,334 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 				return __ret;
 			}
 
+
+            private nint class_ref;
+            private static Delegate cb_addBoolean_Z;
+            private nint id_addBoolean_Z;
+            private static Delegate cb_getBoolean_I;
+            private nint id_getBoolean_I;
+            private static Delegate cb_mutableCopyWithCapacity_I;
+            private nint id_mutableCopyWithCapacity_I;
+            private static Delegate cb_setBoolean_IZ;
+            private nint id_setBoolean_IZ;
+            private static Delegate cb_isModifiable;
+            private nint id_isModifiable;
+            private static Delegate cb_makeImmutable;
+            private nint id_makeImmutable;
+            private static Delegate cb_isEmpty;
+            private nint id_isEmpty;
+            private static Delegate cb_add_Ljava_lang_Object_;
+            private nint id_add_Ljava_lang_Object_;
+            private static Delegate cb_add_ILjava_lang_Object_;
+            private nint id_add_ILjava_lang_Object_;
+            private static Delegate cb_addAll_ILSystem_Collections_ICollection_;
+            private nint id_addAll_ILSystem_Collections_ICollection_;
+            private static Delegate cb_addAll_LSystem_Collections_ICollection_;
+            private nint id_addAll_LSystem_Collections_ICollection_;
+            private static Delegate cb_clear;
+            private nint id_clear;
+            private static Delegate cb_contains_Ljava_lang_Object_;
+            private nint id_contains_Ljava_lang_Object_;
+            private static Delegate cb_containsAll_LSystem_Collections_ICollection_;
+            private nint id_containsAll_LSystem_Collections_ICollection_;
+            private static Delegate cb_equals_Ljava_lang_Object_;
+            private nint id_equals_Ljava_lang_Object_;
+            private static Delegate cb_get_I;
+            private nint id_get_I;
+            private static Delegate cb_hashCode;
+            private nint id_hashCode;
+            private static Delegate cb_indexOf_Ljava_lang_Object_;
+            private nint id_indexOf_Ljava_lang_Object_;
+            private static Delegate cb_iterator;
+            private nint id_iterator;
+            private static Delegate cb_lastIndexOf_Ljava_lang_Object_;
+            private nint id_lastIndexOf_Ljava_lang_Object_;
+            private static Delegate cb_listIterator;
+            private nint id_listIterator;
+            private static Delegate cb_listIterator_I;
+            private nint id_listIterator_I;
+            private static Delegate cb_remove_I;
+            private nint id_remove_I;
+            private static Delegate cb_remove_Ljava_lang_Object_;
+            private nint id_remove_Ljava_lang_Object_;
+            private static Delegate cb_removeAll_LSystem_Collections_ICollection_;
+            private nint id_removeAll_LSystem_Collections_ICollection_;
+            private static Delegate cb_retainAll_LSystem_Collections_ICollection_;
+            private nint id_retainAll_LSystem_Collections_ICollection_;
+            private static Delegate cb_set_ILjava_lang_Object_;
+            private nint id_set_ILjava_lang_Object_;
+            private static Delegate cb_size;
+            private nint id_size;
+            private static Delegate cb_subList_II;
+            private nint id_subList_II;
+            private static Delegate cb_toArray;
+            private nint id_toArray;
+            private static Delegate cb_toArray_arrayLjava_lang_Object_;
+            private nint id_toArray_arrayLjava_lang_Object_;
+
+            /// <summary>
+            /// Resolved through _members and checked by Validate against every incoming handle.
+            /// </summary>
+            private static nint java_class_ref
+            {
+                get
+                {
+                    return _members.JniPeerType.PeerReference.Handle;
+                }
+            }
+
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public override JniPeerMembers JniPeerMembers
+            {
+                get
+                {
+                    return _members;
+                }
+            }
+
+            /// <summary>
+            /// Uses the runtime class captured in the constructor, whereas the outer Internal
+            /// reports the class held in _members.
+            /// </summary>
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            protected override nint ThresholdClass
+            {
+                get
+                {
+                    return class_ref;
+                }
+            }
+
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            protected override Type ThresholdType
+            {
+                get
+                {
+                    return _members.ManagedPeerType;
+                }
+            }
+
+            public static IBooleanList GetObject(nint handle, JniHandleOwnership transfer)
+            {
+                return GetObject<IBooleanList>(handle, transfer);
+            }
+
+            /// <summary>
+            /// Throws InvalidCastException naming the actual Java class when the handle is not an
+            /// instance of java_class_ref. Otherwise it returns the handle unchanged so it can be
+            /// passed straight to the base constructor.
+            /// </summary>
+            private static nint Validate(nint handle)
+            {
+                if (!JNIEnv.IsInstanceOf(handle, java_class_ref))
+                {
+                    throw new InvalidCastException("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance(handle) + "' to type 'com.google.crypto.tink.shaded.protobuf.Internal.BooleanList'.");
+                }
+                return handle;
+            }
+
+            /// <summary>
+            /// Validate runs inside the base-constructor argument, so a handle of the wrong Java
+            /// class throws before the base object takes ownership of it.
+            /// </summary>
+            public IBooleanListInvoker(nint handle, JniHandleOwnership transfer) : base(Validate(handle), transfer)
+            {
+                // class_ref holds the object's runtime class rather than the class in _members,
+                // and every method ID below is looked up against it. GetObjectClass yields a local
+                // reference that lapses when the native frame returns, so it is promoted to a
+                // global reference and the local one released at once.
+                nint localRef = JNIEnv.GetObjectClass(Handle);
+                class_ref = JNIEnv.NewGlobalRef(localRef);
+                JNIEnv.DeleteLocalRef(localRef);
+            }
+
+            /// <summary>
+            /// The delegate is created on first request and kept in a static field. Every
+            /// registration therefore reuses one instance, and it stays reachable while Java can
+            /// still call it.
+            /// </summary>
+            private static Delegate GetAddBoolean_ZHandler()
+            {
+                if (cb_addBoolean_Z == null)
+                {
+                    cb_addBoolean_Z = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPZ_V(n_AddBoolean_Z));
+                }
+                return cb_addBoolean_Z;
+            }
+
+            /// <summary>
+            /// Entry point called from Java. DoNotTransfer is used because the Java caller still
+            /// owns native__this, so the wrapper must not delete it.
+            /// </summary>
+            private static void n_AddBoolean_Z(nint jnienv, nint native__this, bool element)
+            {
+                GetObject<IBooleanList>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).AddBoolean(element);
+            }
+
+            public unsafe void AddBoolean(bool element)
+            {
+                // The method ID is looked up on first use and cached per instance, with zero
+                // meaning not yet resolved.
+                if (id_addBoolean_Z == IntPtr.Zero)
+                {
+                    id_addBoolean_Z = JNIEnv.GetMethodID(class_ref, "addBoolean", "(Z)V");
+                }
+                // A single JValue matches the one "Z" parameter of "(Z)V".
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(element);
+                JNIEnv.CallVoidMethod(Handle, id_addBoolean_Z, args);
+            }
+
+            private static Delegate GetGetBoolean_IHandler()
+            {
+                if (cb_getBoolean_I == null)
+                {
+                    cb_getBoolean_I = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPI_Z(n_GetBoolean_I));
+                }
+                return cb_getBoolean_I;
+            }
+
+            private static bool n_GetBoolean_I(nint jnienv, nint native__this, int index)
+            {
+                return GetObject<IBooleanList>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetBoolean(index);
+            }
+
+            public unsafe bool GetBoolean(int index)
+            {
+                if (id_getBoolean_I == IntPtr.Zero)
+                {
+                    id_getBoolean_I = JNIEnv.GetMethodID(class_ref, "getBoolean", "(I)Z");
+                }
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(index);
+                return JNIEnv.CallBooleanMethod(Handle, id_getBoolean_I, args);
+            }
+
+            private static Delegate GetMutableCopyWithCapacity_IHandler()
+            {
+                if (cb_mutableCopyWithCapacity_I == null)
+                {
+                    cb_mutableCopyWithCapacity_I = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPI_L(n_MutableCopyWithCapacity_I));
+                }
+                return cb_mutableCopyWithCapacity_I;
+            }
+
+            /// <summary>
+            /// The returned list goes back to Java as a new local reference, which the JNI caller
+            /// then owns.
+            /// </summary>
+            private static nint n_MutableCopyWithCapacity_I(nint jnienv, nint native__this, int capacity)
+            {
+                return JNIEnv.ToLocalJniHandle(GetObject<IBooleanList>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).MutableCopyWithCapacity(capacity));
+            }
+
+            /// <summary>
+            /// The JNI signature returns a BooleanList, but the result is typed as IProtobufList,
+            /// so callers that need IBooleanList must convert it.
+            /// </summary>
+            public unsafe IProtobufList MutableCopyWithCapacity(int capacity)
+            {
+                if (id_mutableCopyWithCapacity_I == IntPtr.Zero)
+                {
+                    id_mutableCopyWithCapacity_I = JNIEnv.GetMethodID(class_ref, "mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$BooleanList;");
+                }
+                JValue* args = stackalloc JValue[1];
+                args[0] = new JValue(capacity);
+                // The object returned by CallObjectMethod is a local reference whose ownership
+                // passes to the new wrapper.
+                return GetObject<IProtobufList>(JNIEnv.CallObjectMethod(Handle, id_mutableCopyWithCapacity_I, args), JniHandleOwnership.TransferLocalRef);
+            }
+
+            private static Delegate GetSetBoolean_IZHandler()
+            {
+                if (cb_setBoolean_IZ == null)
+                {
+                    cb_setBoolean_IZ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPIZ_Z(n_SetBoolean_IZ));
+                }
+                return cb_setBoolean_IZ;
+            }
+
+            private static bool n_SetBoolean_IZ(nint jnienv, nint native__this, int index, bool element)
+            {
+                return GetObject<IBooleanList>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetBoolean(index, element);
+            }
+
+            public unsafe bool SetBoolean(int index, bool element)
+            {
+                if (id_setBoolean_IZ == IntPtr.Zero)
+                {
+                    id_setBoolean_IZ = JNIEnv.GetMethodID(class_ref, "setBoolean", "(IZ)Z");
+                }
+                // Index comes before element, matching the "(IZ)Z" signature. The bool result is
+                // whatever the Java setBoolean returns.
+                JValue* args = stackalloc JValue[2];
+                args[0] = new JValue(index);
+                args[1] = new JValue(element);
+                return JNIEnv.CallBooleanMethod(Handle, id_setBoolean_IZ, args);
+            }
+
+            private static Delegate GetIsModifiableHandler()
+            {
+                if (cb_isModifiable == null)
+                {
+                    cb_isModifiable = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_Z(n_IsModifiable));
+                }
+                return cb_isModifiable;
+            }
+
+            private static bool n_IsModifiable(nint jnienv, nint native__this)
+            {
+                return GetObject<IBooleanList>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsModifiable;
+            }
+
+            /// <summary>
+            /// Nothing is cached on the managed side, so every read asks the Java list and reflects
+            /// a MakeImmutable done from either side.
+            /// </summary>
+            public bool IsModifiable
+            {
+                get
+                {
+                    if (id_isModifiable == IntPtr.Zero)
+                    {
+                        id_isModifiable = JNIEnv.GetMethodID(class_ref, "isModifiable", "()Z");
+                    }
+                    return JNIEnv.CallBooleanMethod(Handle, id_isModifiable);
+                }
+            }
+
+            private static Delegate GetMakeImmutableHandler()
+            {
+                if (cb_makeImmutable == null)
+                {
+                    cb_makeImmutable = JNINativeWrapper.CreateDelegate(new _JniMarshal_PP_V(n_MakeImmutable));
+                }
+                return cb_makeImmutable;
+            }
+
+            private static void n_MakeImmutable(nint jnienv, nint native__this)
+            {
+                GetObject<IBooleanList>(jnienv, native__this, JniHandleOwnership.DoNotTransfer).MakeImmutable();
+            }
+
+            /// <summary>
+            /// Only the Java list changes state. The invoker keeps no flag, so IsModifiable must go
+            /// back to Java to see the effect.
+            /// </summary>
+            public void MakeImmutable()
+            {
+                if (id_makeImmutable == IntPtr.Zero)
+                {
+                    id_makeImmutable = JNIEnv.GetMethodID(class_ref, "makeImmutable", "()V");
+                }
+                JNIEnv.CallVoidMethod(Handle, id_makeImmutable);
+            }
 		}
 
 		[global::Android.Runtime.Register ("com/google/crypto/tink/shaded/protobuf/Internal$DoubleList", DoNotGenerateAcw=true)]
 		internal partial class IDoubleListInvoker : global::Java.Lang.Object, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IDoubleList {
+
+			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/Internal$DoubleList", typeof (IDoubleListInvoker));
 			/// <summary>
 			/// Global reference to the wrapped object's concrete Java class, set once in the
 			/// constructor. Every method ID below is looked up against this class rather than the

@@ -220,6 +220,265 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 			}
 		}
 
+		// Metadata.xml XPath class reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/class[@name='Internal.FloatList']"
+		[global::Android.Runtime.Register ("com/google/crypto/tink/shaded/protobuf/Internal$FloatList", DoNotGenerateAcw=true)]
+		internal partial class IFloatListInvoker : global::Java.Lang.Object, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IFloatList {
+
+			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/Internal$FloatList", typeof (IFloatListInvoker));
+
+			IntPtr class_ref;
+
+			static IntPtr java_class_ref {
+				get { return _members.JniPeerType.PeerReference.Handle; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+				get { return _members; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			protected override IntPtr ThresholdClass {
+				get { return class_ref; }
+			}
+
+			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			protected override global::System.Type ThresholdType {
+				get { return _members.ManagedPeerType; }
+			}
+
+			static IntPtr Validate (IntPtr a)
+			{
+				if (!JNIEnv.IsInstanceOf (a, java_class_ref))
+					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (a)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.FloatList'.");
+				return a;
+			}
+
+			public IFloatListInvoker (IntPtr a, JniHandleOwnership b) : base (Validate (a), b)
+			{
+				IntPtr __java_lang_class_ref   = JNIEnv.GetObjectClass (Handle);
+				class_ref                      = JNIEnv.NewGlobalRef (__java_lang_class_ref);
+				JNIEnv.DeleteLocalRef (__java_lang_class_ref);
+			}
+
+			static Delegate cb_addFloat_F;
+#pragma warning disable 0169
+			static Delegate GetAddFloat_FHandler ()
+			{
+				if (cb_addFloat_F == null)
+					cb_addFloat_F = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPF_V) n_AddFloat_F);
+				return cb_addFloat_F;
+			}
+
+			static void n_AddFloat_F (IntPtr jnienv, IntPtr native__this, float element)
+			{
+				global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IFloatList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).AddFloat (element);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_addFloat_F;
+			[Register ("addFloat", "(F)V", "GetAddFloat_FHandler")]
+			public unsafe void AddFloat (float a)
+			{
+				if (id_addFloat_F == IntPtr.Zero)
+					id_addFloat_F = JNIEnv.GetMethodID (class_ref, "addFloat", "(F)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (a);
+				JNIEnv.CallVoidMethod  (Handle, id_addFloat_F, __args);
+			}
+
+			static Delegate cb_getFloat_I;
+#pragma warning disable 0169
+			static Delegate GetGetFloat_IHandler ()
+			{
+				if (cb_getFloat_I == null)
+					cb_getFloat_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_F) n_GetFloat_I);
+				return cb_getFloat_I;
+			}
+
+			static float n_GetFloat_I (IntPtr jnienv, IntPtr native__this, int index)
+			{
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IFloatList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).GetFloat (index);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_getFloat_I;
+			[Register ("getFloat", "(I)F", "GetGetFloat_IHandler")]
+			public unsafe float GetFloat (int index)
+			{
+				if (id_getFloat_I == IntPtr.Zero)
+					id_getFloat_I = JNIEnv.GetMethodID (class_ref, "getFloat", "(I)F");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (index);
+				return JNIEnv.CallFloatMethod  (Handle, id_getFloat_I, __args);
+			}
+
+			static Delegate cb_setFloat_IF;
+#pragma warning disable 0169
+			static Delegate GetSetFloat_IFHandler ()
+			{
+				if (cb_setFloat_IF == null)
+					cb_setFloat_IF = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPIF_F) n_SetFloat_IF);
+				return cb_setFloat_IF;
+			}
+
+			static float n_SetFloat_IF (IntPtr jnienv, IntPtr native__this, int index, float element)
+			{
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IFloatList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).SetFloat (index, element);
+			}
+#pragma warning restore 0169
+
+			IntPtr id_setFloat_IF;
+			[Register ("setFloat", "(IF)F", "GetSetFloat_IFHandler")]
+			public unsafe float SetFloat (int index, float element)
+			{
+				if (id_setFloat_IF == IntPtr.Zero)
+					id_setFloat_IF = JNIEnv.GetMethodID (class_ref, "setFloat", "(IF)F");
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (element);
+				return JNIEnv.CallFloatMethod  (Handle, id_setFloat_IF, __args);
+			}
+
+			static Delegate cb_mutableCopyWithCapacity_I;
+#pragma warning disable 0169
+			static Delegate GetMutableCopyWithCapacity_IHandler ()
+			{
+				if (cb_mutableCopyWithCapacity_I == null)
+					cb_mutableCopyWithCapacity_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_L) n_MutableCopyWithCapacity_I);
+				return cb_mutableCopyWithCapacity_I;
+			}
+
+			static IntPtr n_MutableCopyWithCapacity_I (IntPtr jnienv, IntPtr native__this, int capacity)
+			{
+				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IFloatList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MutableCopyWithCapacity (capacity));
+			}
+#pragma warning restore 0169
+
+			IntPtr id_mutableCopyWithCapacity_I;
+			[Register ("mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$FloatList;", "GetMutableCopyWithCapacity_IHandler")]
+			public unsafe global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int capacity)
+			{
+				if (id_mutableCopyWithCapacity_I == IntPtr.Zero)
+					id_mutableCopyWithCapacity_I = JNIEnv.GetMethodID (class_ref, "mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$FloatList;");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (capacity);
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (JNIEnv.CallObjectMethod  (Handle, id_mutableCopyWithCapacity_I, __args), JniHandleOwnership.TransferLocalRef);
+			}
+
+			static Delegate cb_isModifiable;
+#pragma warning disable 0169
+			static Delegate GetIsModifiableHandler ()
+			{
+				if (cb_isModifiable == null)
+					cb_isModifiable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_Z) n_IsModifiable);
+				return cb_isModifiable;
+			}
+
+			static bool n_IsModifiable (IntPtr jnienv, IntPtr native__this)
+			{
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).IsModifiable;
+			}
+#pragma warning restore 0169
+
+			IntPtr id_isModifiable;
+			[Register ("isModifiable", "()Z", "GetIsModifiableHandler")]
+			public unsafe bool IsModifiable {
+				get {
+					if (id_isModifiable == IntPtr.Zero)
+						id_isModifiable = JNIEnv.GetMethodID (class_ref, "isModifiable", "()Z");
+					return JNIEnv.CallBooleanMethod  (Handle, id_isModifiable);
+				}
+			}
+
+			static Delegate cb_makeImmutable;
+#pragma warning disable 0169
+			static Delegate GetMakeImmutableHandler ()
+			{
+				if (cb_makeImmutable == null)
+					cb_makeImmutable = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_MakeImmutable);
+				return cb_makeImmutable;
+			}
+
+			static void n_MakeImmutable (IntPtr jnienv, IntPtr native__this)
+			{
+				global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MakeImmutable ();
+			}
+#pragma warning restore 0169
+
+			IntPtr id_makeImmutable;
+			[Register ("makeImmutable", "()V", "GetMakeImmutableHandler")]
+			public unsafe void MakeImmutable ()
+			{
+				if (id_makeImmutable == IntPtr.Zero)
+					id_makeImmutable = JNIEnv.GetMethodID (class_ref, "makeImmutable", "()V");
+				JNIEnv.CallVoidMethod  (Handle, id_makeImmutable);
+			}
+		}
+
+		[global::Android.Runtime.Register ("com/google/crypto/tink/shaded/protobuf/Internal$EnumLite", DoNotGenerateAcw=true)]
+		internal partial class IEnumLiteInvoker : global::Java.Lang.Object, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IEnumLite {
+
+			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/Internal$EnumLite", typeof (IEnumLiteInvoker));
+
+			public IEnumLiteInvoker (IntPtr a, JniHandleOwnership b) : base (a, b)
+			{
+			}
+
+			static Delegate cb_getNumber;
+#pragma warning disable 0169
+			static Delegate GetGetNumberHandler ()
+			{
+				if (cb_getNumber == null)
+					cb_getNumber = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_I) n_GetNumber);
+				return cb_getNumber;
+			}
+
+			static int n_GetNumber (IntPtr jnienv, IntPtr native__this)
+			{
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IEnumLite> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Number;
+			}
+#pragma warning restore 0169
+
+			public unsafe int Number {
+				[Register ("getNumber", "()I", "GetGetNumberHandler")]
+				get { return _members.InstanceMethods.InvokeAbstractInt32Method ("getNumber.()I", this, null); }
+			}
+		}
+
+		[global::Android.Runtime.Register ("com/google/crypto/tink/shaded/protobuf/Internal$EnumLiteMap", DoNotGenerateAcw=true)]
+		internal partial class IEnumLiteMapInvoker : global::Java.Lang.Object, global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IEnumLiteMap {
+
+			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/Internal$EnumLiteMap", typeof (IEnumLiteMapInvoker));
+
+			public IEnumLiteMapInvoker (IntPtr a, JniHandleOwnership b) : base (a, b)
+			{
+			}
+
+			static Delegate cb_findValueByNumber_I;
+#pragma warning disable 0169
+			static Delegate GetFindValueByNumber_IHandler ()
+			{
+				if (cb_findValueByNumber_I == null)
+					cb_findValueByNumber_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_L) n_FindValueByNumber_I);
+				return cb_findValueByNumber_I;
+			}
+
+			static IntPtr n_FindValueByNumber_I (IntPtr jnienv, IntPtr native__this, int number)
+			{
+				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IEnumLiteMap> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).FindValueByNumber (number));
+			}
+#pragma warning restore 0169
+
+			[Register ("findValueByNumber", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$EnumLite;", "GetFindValueByNumber_IHandler")]
+			public unsafe Java.Lang.Object FindValueByNumber (int number)
+			{
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (number);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (_members.InstanceMethods.InvokeAbstractObjectMethod ("findValueByNumber.(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$EnumLite;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/interface[@name='Internal.BooleanList']"
 		[Register ("com/google/crypto/tink/shaded/protobuf/Internal$BooleanList", "", "Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal/IBooleanListInvoker")]
 		public partial interface IBooleanList : global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList, global::Java.Util.IList, global::Java.Util.ICollection, global::Java.Lang.IIterable, global::Java.Util.IRandomAccess {

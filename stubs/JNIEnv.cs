@@ -20,6 +20,9 @@ namespace Android.Runtime {
 		static _jmethodID* M (IntPtr p) => (_jmethodID*) p;
 		static T Checked<T> (T value) { Jvm.Check (); return value; }
 
+		/// A global reference to the named class (java/lang/String form).
+		public static IntPtr FindClass (string className) => Jvm.FindClass (className);
+
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jvm.MethodId (kls, name, signature, false);
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Jvm.MethodId (kls, name, signature, true);
 		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => Jvm.FieldId (kls, name, signature, false);

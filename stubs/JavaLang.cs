@@ -122,3 +122,12 @@ namespace Java.Lang {
 		public IndexOutOfBoundsException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
+
+namespace Android.Runtime {
+
+	public static class Extensions {
+		/// The same Java object seen as another peer type.
+		public static TResult JavaCast<TResult> (this IJavaObject instance) where TResult : class, IJavaObject
+			=> (TResult) Java.Lang.Peers.Get (instance?.Handle ?? IntPtr.Zero, JniHandleOwnership.DoNotTransfer, typeof (TResult));
+	}
+}

@@ -29,11 +29,24 @@ namespace Android.Runtime {
 
 		protected static T Of (JniObjectReference value) => (T) Java.Lang.Peers.Get (value.Handle, JniHandleOwnership.TransferLocalRef, typeof (T) == typeof (object) ? typeof (Java.Lang.Object) : typeof (T));
 
+		/// An element as a new local reference: Java peers as they are, byte arrays and strings copied.
+		static IntPtr Local (object item) => item switch {
+			null => IntPtr.Zero,
+			IJavaObject java => JNIEnv.ToLocalJniHandle (java),
+			byte [] bytes => JNIEnv.NewArray (bytes),
+			string text => JNIEnv.NewString (text),
+			_ => throw new NotSupportedException (item.GetType () + " has no Java form"),
+		};
+
 		protected unsafe static bool Call (string member, IJavaPeerable self, object item)
 		{
 			JniArgumentValue* args = stackalloc JniArgumentValue [1];
-			args [0] = new JniArgumentValue (((IJavaObject) item)?.Handle ?? IntPtr.Zero);
-			return _members.InstanceMethods.InvokeAbstractBooleanMethod (member, self, args);
+			args [0] = new JniArgumentValue (Local (item));
+			try {
+				return _members.InstanceMethods.InvokeAbstractBooleanMethod (member, self, args);
+			} finally {
+				JNIEnv.DeleteLocalRef (args [0].Handle);
+			}
 		}
 
 		public unsafe int Count => _members.InstanceMethods.InvokeAbstractInt32Method ("size.()I", this, null);

@@ -11,6 +11,7 @@ namespace Java.Interop {
 	[StructLayout (LayoutKind.Explicit, Size = 8)]
 	public struct JniArgumentValue {
 		[FieldOffset (0)] long value;
+		internal IntPtr Handle => (IntPtr) value;
 		public JniArgumentValue (bool value) { this.value = value ? 1 : 0; }
 		public JniArgumentValue (sbyte value) { this.value = value; }
 		public JniArgumentValue (char value) { this.value = value; }
