@@ -1,4 +1,5 @@
 using System;
+using Android.Runtime;
 using Xamarin.Google.Crypto.Tink.Shaded.Protobuf;
 
 // A caller of the binding: builds ByteStrings in the JVM and reads them back.
@@ -20,3 +21,18 @@ int first = WireFormat.GetTagFieldNumber (input.ReadTag ());
 int number = input.ReadInt32 ();
 int second = WireFormat.GetTagFieldNumber (input.ReadTag ());
 Console.WriteLine ($"decoded field {first}={number} field {second}={input.ReadString ()}");
+
+// Build a Person (tests/messages.proto) from its default instance, serialise it and parse it back.
+IntPtr personClass = JNIEnv.FindClass ("com/example/tinktest/Messages$Person");
+var defaultPerson = Java.Lang.Object.GetObject<GeneratedMessageLite> (JNIEnv.CallStaticObjectMethod (personClass,
+	JNIEnv.GetStaticMethodID (personClass, "getDefaultInstance", "()Lcom/example/tinktest/Messages$Person;")), JniHandleOwnership.TransferLocalRef);
+var fields = new System.IO.MemoryStream ();
+var writer = CodedOutputStream.NewInstance (fields);
+writer.WriteString (1, "ann");
+writer.WriteInt32 (2, 7);
+writer.Flush ();
+var builder = defaultPerson.NewBuilderForType ().JavaCast<IMessageLiteBuilder> ();
+builder.MergeFrom (fields.ToArray ());
+byte[] serialised = builder.Build ().ToByteArray ();
+var parsed = defaultPerson.ParserForType.ParseFrom (serialised).JavaCast<IMessageLite> ();
+Console.WriteLine ($"person bytes={BitConverter.ToString (serialised)} parsed back equal={parsed.ToByteString ().Equals (ByteString.CopyFrom (serialised))} size={parsed.SerializedSize}");
