@@ -20,7 +20,9 @@ namespace Android.Runtime {
 		{
 			string home = Environment.GetEnvironmentVariable ("JAVA_HOME");
 			if (string.IsNullOrEmpty (home)) {
-				string java = new FileInfo ("/usr/bin/java").ResolveLinkTarget (true)?.FullName ?? "/usr/bin/java";
+				string java = (Environment.GetEnvironmentVariable ("PATH") ?? "").Split (':')
+					.Select (d => Path.Combine (d, "java")).First (File.Exists);
+				java = new FileInfo (java).ResolveLinkTarget (true)?.FullName ?? java;
 				home = Path.GetDirectoryName (Path.GetDirectoryName (java));
 			}
 			string dir = Path.GetDirectoryName (typeof (Jvm).Assembly.Location);
@@ -112,7 +114,6 @@ namespace Android.Runtime {
 		/// The class name of a Java object, in JNI form (java/lang/String).
 		public static string ClassName (IntPtr cls)
 		{
-			var e = E;
 			var name = JNIEnv.CallObjectMethod (cls, classGetName ??= MethodId (FindClass ("java/lang/Class"), "getName", "()Ljava/lang/String;", false));
 			return JNIEnv.GetString (name, JniHandleOwnership.TransferLocalRef).Replace ('.', '/');
 		}
