@@ -149,7 +149,7 @@ namespace Android.Runtime {
 				CopyArray (array, bytes);
 			else
 				for (int i = 0; i < length; i++)
-					result.SetValue (Java.Lang.Peers.Get ((IntPtr) (*E)->GetObjectArrayElement (E, O (array), i), JniHandleOwnership.TransferLocalRef, elementType), i);
+					result.SetValue (Element (array, i, elementType), i);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				DeleteLocalRef (array);
 			return result;
@@ -159,9 +159,7 @@ namespace Android.Runtime {
 		{
 			if (array == null)
 				return IntPtr.Zero;
-			IntPtr cls = Jvm.FindClass ("java/lang/Object");
-			IntPtr result = Checked ((IntPtr) (*E)->NewObjectArray (E, array.Length, O (cls), null));
-			DeleteGlobalRef (cls);
+			IntPtr result = Checked ((IntPtr) (*E)->NewObjectArray (E, array.Length, O (Java.Lang.Peers.ObjectClass), null));
 			CopyArray (array, result);
 			return result;
 		}
@@ -176,8 +174,12 @@ namespace Android.Runtime {
 		public static void CopyArray<T> (IntPtr src, T [] dest) where T : class, IJavaObject
 		{
 			for (int i = 0; i < dest.Length; i++)
-				dest [i] = (T) Java.Lang.Peers.Get ((IntPtr) (*E)->GetObjectArrayElement (E, O (src), i), JniHandleOwnership.TransferLocalRef, typeof (T));
+				dest [i] = (T) Element (src, i, typeof (T));
 			Jvm.Check ();
 		}
+
+		/// The peer of one element of a Java object array.
+		static object Element (IntPtr array, int index, Type elementType)
+			=> Java.Lang.Peers.Get ((IntPtr) (*E)->GetObjectArrayElement (E, O (array), index), JniHandleOwnership.TransferLocalRef, elementType);
 	}
 }

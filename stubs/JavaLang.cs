@@ -63,6 +63,7 @@ namespace Java.Lang {
 	static unsafe class Peers {
 
 		static readonly Lazy<IntPtr> cls = new Lazy<IntPtr> (() => Jvm.FindClass ("java/lang/Object"));
+		public static IntPtr ObjectClass => cls.Value;
 		static readonly Lazy<IntPtr> equals = new Lazy<IntPtr> (() => JNIEnv.GetMethodID (cls.Value, "equals", "(Ljava/lang/Object;)Z"));
 		static readonly Lazy<IntPtr> hashCode = new Lazy<IntPtr> (() => JNIEnv.GetMethodID (cls.Value, "hashCode", "()I"));
 		static readonly Lazy<IntPtr> toString = new Lazy<IntPtr> (() => JNIEnv.GetMethodID (cls.Value, "toString", "()Ljava/lang/String;"));

@@ -44,7 +44,6 @@ namespace Android.Runtime {
 		}
 
 		public static JNINativeInterface_** E => (JNINativeInterface_**) Env.Handle;
-		public static JNINativeInterface_* F => *E;
 
 		/// Throws the C# peer of a pending Java exception, if any.
 		public static void Check ()

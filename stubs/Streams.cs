@@ -93,15 +93,27 @@ namespace Android.Runtime {
 		public static IntPtr ToLocalJniHandle (Stream value) => StreamBridge.NewAdapter ("android/runtime/OutputStreamAdapter", value);
 	}
 
-	/// A java.io.InputStream read as a .NET Stream.
-	public class InputStreamInvoker : Stream {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/InputStream", typeof (InputStreamInvoker));
-		readonly Java.Lang.Object stream;
+	/// What the two stream invokers below share: the wrapped java.io stream, and no seeking.
+	public abstract class JavaStreamInvoker : Stream {
+		protected readonly Java.Lang.Object stream;
 
-		InputStreamInvoker (Java.Lang.Object stream) { this.stream = stream; }
+		protected JavaStreamInvoker (IntPtr handle, JniHandleOwnership transfer) { stream = new Java.Lang.Object (handle, transfer); }
+
+		public override bool CanSeek => false;
+		public override long Length => throw new NotSupportedException ();
+		public override long Position { get => throw new NotSupportedException (); set => throw new NotSupportedException (); }
+		public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
+		public override void SetLength (long value) => throw new NotSupportedException ();
+	}
+
+	/// A java.io.InputStream read as a .NET Stream.
+	public class InputStreamInvoker : JavaStreamInvoker {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/InputStream", typeof (InputStreamInvoker));
+
+		InputStreamInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-			=> handle == IntPtr.Zero ? null : new InputStreamInvoker (new Java.Lang.Object (handle, transfer));
+			=> handle == IntPtr.Zero ? null : new InputStreamInvoker (handle, transfer);
 
 		public override unsafe int Read (byte [] buffer, int offset, int count)
 		{
@@ -124,25 +136,19 @@ namespace Android.Runtime {
 		}
 
 		public override bool CanRead => true;
-		public override bool CanSeek => false;
 		public override bool CanWrite => false;
-		public override long Length => throw new NotSupportedException ();
-		public override long Position { get => throw new NotSupportedException (); set => throw new NotSupportedException (); }
 		public override void Flush () {}
-		public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
-		public override void SetLength (long value) => throw new NotSupportedException ();
 		public override void Write (byte [] buffer, int offset, int count) => throw new NotSupportedException ();
 	}
 
 	/// A java.io.OutputStream written as a .NET Stream.
-	public class OutputStreamInvoker : Stream {
+	public class OutputStreamInvoker : JavaStreamInvoker {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/OutputStream", typeof (OutputStreamInvoker));
-		readonly Java.Lang.Object stream;
 
-		OutputStreamInvoker (Java.Lang.Object stream) { this.stream = stream; }
+		OutputStreamInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
-			=> handle == IntPtr.Zero ? null : new OutputStreamInvoker (new Java.Lang.Object (handle, transfer));
+			=> handle == IntPtr.Zero ? null : new OutputStreamInvoker (handle, transfer);
 
 		public override unsafe void Write (byte [] buffer, int offset, int count)
 		{
@@ -162,12 +168,7 @@ namespace Android.Runtime {
 
 		public override unsafe void Flush () => _members.InstanceMethods.InvokeVirtualVoidMethod ("flush.()V", stream, null);
 		public override bool CanRead => false;
-		public override bool CanSeek => false;
 		public override bool CanWrite => true;
-		public override long Length => throw new NotSupportedException ();
-		public override long Position { get => throw new NotSupportedException (); set => throw new NotSupportedException (); }
 		public override int Read (byte [] buffer, int offset, int count) => throw new NotSupportedException ();
-		public override long Seek (long offset, SeekOrigin origin) => throw new NotSupportedException ();
-		public override void SetLength (long value) => throw new NotSupportedException ();
 	}
 }
