@@ -62,6 +62,14 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
 		/// <summary>
 		/// Kept in a static field so the marshalled delegate stays reachable for as long as Java
 		/// may call through it; it is built on first request.
@@ -194,12 +202,15 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			if (id_writeDelimitedTo_Ljava_io_OutputStream_ == IntPtr.Zero)
 				id_writeDelimitedTo_Ljava_io_OutputStream_ = JNIEnv.GetMethodID (class_ref, "writeDelimitedTo", "(Ljava/io/OutputStream;)V");
 			// Wraps the .NET stream as a Java OutputStream. The local reference made here is ours
-			// to delete, and only after the Java call has returned.
+			// to delete, and only after the Java call has returned or thrown.
 			IntPtr native_output = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (output);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_output);
-			JNIEnv.CallVoidMethod (Handle, id_writeDelimitedTo_Ljava_io_OutputStream_, __args);
-			JNIEnv.DeleteLocalRef (native_output);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_writeDelimitedTo_Ljava_io_OutputStream_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_output);
+			}
 		}
 
 		static Delegate? cb_writeTo_Lcom_google_crypto_tink_shaded_protobuf_CodedOutputStream_;
@@ -254,8 +265,11 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			IntPtr native_output = global::Android.Runtime.OutputStreamAdapter.ToLocalJniHandle (output);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_output);
-			JNIEnv.CallVoidMethod (Handle, id_writeTo_Ljava_io_OutputStream_, __args);
-			JNIEnv.DeleteLocalRef (native_output);
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_writeTo_Ljava_io_OutputStream_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_output);
+			}
 		}
 
 		static Delegate? cb_getDefaultInstanceForType;

@@ -111,13 +111,15 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 				IntPtr native_a = JNIEnv.NewArray (a);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_a);
-				global::Java.Lang.Object[] __ret = (global::Java.Lang.Object[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_toArray_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
-				// The copy-back and the release of native_a happen only when a is non-null.
-				if (a != null) {
-					JNIEnv.CopyArray (native_a, a);
-					JNIEnv.DeleteLocalRef (native_a);
+				try {
+					return (global::Java.Lang.Object[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_toArray_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef, typeof (global::Java.Lang.Object));
+				} finally {
+					// The copy-back and the release of native_a happen only when a is non-null.
+					if (a != null) {
+						JNIEnv.CopyArray (native_a, a);
+						JNIEnv.DeleteLocalRef (native_a);
+					}
 				}
-				return __ret;
 			}
 
 
@@ -259,6 +261,16 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
                 nint localRef = JNIEnv.GetObjectClass(Handle);
                 class_ref = JNIEnv.NewGlobalRef(localRef);
                 JNIEnv.DeleteLocalRef(localRef);
+            }
+
+            protected override void Dispose(bool disposing)
+            {
+                if (class_ref != IntPtr.Zero)
+                {
+                    JNIEnv.DeleteGlobalRef(class_ref);
+                }
+                class_ref = IntPtr.Zero;
+                base.Dispose(disposing);
             }
 
             /// <summary>
@@ -507,6 +519,14 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 				nint c = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
 				class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (c);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (c);
+			}
+
+			protected override void Dispose (bool disposing)
+			{
+				if (class_ref != IntPtr.Zero)
+					global::Android.Runtime.JNIEnv.DeleteGlobalRef (class_ref);
+				class_ref = IntPtr.Zero;
+				base.Dispose (disposing);
 			}
 
 #pragma warning disable 0169
@@ -779,7 +799,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			public unsafe bool AddAll (int a, global::System.Collections.ICollection? b)
 			{
 				if (id_addAll_ILSystem_Collections_ICollection_ == IntPtr.Zero)
-					id_addAll_ILSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "addAll", "(ILSystem/Collections/ICollection;)Z");
+					id_addAll_ILSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "addAll", "(ILjava/util/Collection;)Z");
 				// ToLocalJniHandle creates a local reference for the collection. The call result
 				// is stored before that reference is deleted, so that repeated calls do not pile
 				// up local references in the current JNI frame.
@@ -814,7 +834,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			public unsafe bool AddAll (global::System.Collections.ICollection? a)
 			{
 				if (id_addAll_LSystem_Collections_ICollection_ == IntPtr.Zero)
-					id_addAll_LSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "addAll", "(LSystem/Collections/ICollection;)Z");
+					id_addAll_LSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "addAll", "(Ljava/util/Collection;)Z");
 				// Same pattern as the indexed AddAll: the local reference lives only for the
 				// duration of the call.
 				IntPtr native_a = global::Android.Runtime.JavaCollection.ToLocalJniHandle (a);
@@ -901,7 +921,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			public unsafe bool ContainsAll (global::System.Collections.ICollection? a)
 			{
 				if (id_containsAll_LSystem_Collections_ICollection_ == IntPtr.Zero)
-					id_containsAll_LSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "containsAll", "(LSystem/Collections/ICollection;)Z");
+					id_containsAll_LSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "containsAll", "(Ljava/util/Collection;)Z");
 				// The collection is marshalled to a local reference and released after the boolean
 				// result is read.
 				IntPtr native_a = global::Android.Runtime.JavaCollection.ToLocalJniHandle (a);

@@ -32,7 +32,9 @@ namespace Java.Lang {
 		public override int GetHashCode () => Peers.HashCode (this);
 		public override string ToString () => Peers.ToString (this);
 
-		public void Dispose ()
+		public void Dispose () => Dispose (true);
+
+		protected virtual void Dispose (bool disposing)
 		{
 			if (Handle != IntPtr.Zero)
 				JNIEnv.DeleteGlobalRef (Handle);

@@ -89,6 +89,12 @@ public class InternalTests {
 		doubles.AddDouble (0.25);
 		Assert.Equal (0.25, doubles.SetDouble (0, 0.5));
 		Assert.Equal (0.5, doubles.GetDouble (0));
+		var more = new JavaCollection (((Java.Lang.Object) Lists.Doubles ()).Handle, JniHandleOwnership.DoNotTransfer);
+		more.Add (doubles.Get (0));
+		Assert.True (doubles.AddAll (more));
+		Assert.True (doubles.AddAll (0, more));
+		Assert.True (doubles.ContainsAll (more));
+		Assert.Equal (3, doubles.Size ());
 		var objects = Lists.Objects ();
 		objects.Add (ByteString.CopyFromUtf8 ("x"));
 		Assert.Equal (ByteString.CopyFromUtf8 ("x"), objects.Get (0));
