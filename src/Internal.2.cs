@@ -108,18 +108,18 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 				get { return _members.ManagedPeerType; }
 			}
 
-			static IntPtr Validate (IntPtr a)
+			static IntPtr Validate (IntPtr handle)
 			{
-				if (!JNIEnv.IsInstanceOf (a, java_class_ref))
-					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (a)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.IntList'.");
-				return a;
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.IntList'.");
+				return handle;
 			}
 
-			public IIntListInvoker (IntPtr a, JniHandleOwnership b) : base (Validate (a), b)
+			public IIntListInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr __java_lang_class_ref   = JNIEnv.GetObjectClass (Handle);
-				class_ref                      = JNIEnv.NewGlobalRef (__java_lang_class_ref);
-				JNIEnv.DeleteLocalRef (__java_lang_class_ref);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			static Delegate cb_addInt_I;
@@ -139,12 +139,12 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 
 			IntPtr id_addInt_I;
 			[Register ("addInt", "(I)V", "GetAddInt_IHandler")]
-			public unsafe void AddInt (int a)
+			public unsafe void AddInt (int element)
 			{
 				if (id_addInt_I == IntPtr.Zero)
 					id_addInt_I = JNIEnv.GetMethodID (class_ref, "addInt", "(I)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (a);
+				__args [0] = new JValue (element);
 				JNIEnv.CallVoidMethod  (Handle, id_addInt_I, __args);
 			}
 
@@ -332,12 +332,12 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			/// <summary>
-			/// Wraps a Java handle as an ILongList. Ownership of the handle follows b.
+			/// Wraps a Java handle as an ILongList. Ownership of the handle follows transfer.
 			/// </summary>
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE0060:Remove unused parameter", Justification = "required for constructor signature")]
-			public static global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.ILongList? GetObject (IntPtr a, JniHandleOwnership b)
+			public static global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.ILongList? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.ILongList> (a, b);
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.ILongList> (handle, transfer);
 			}
 
 			/// <summary>
@@ -345,27 +345,27 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			/// implementing the interface passes, and anything else gets an InvalidCastException
 			/// that names the actual Java class.
 			/// </summary>
-			static IntPtr Validate (IntPtr a)
+			static IntPtr Validate (IntPtr handle)
 			{
-				if (!JNIEnv.IsInstanceOf (a, java_class_ref))
-					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (a)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.LongList'.");
-				return a;
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.LongList'.");
+				return handle;
 			}
 
 
 			/// <summary>
 			/// Validate runs inside the base constructor call, so a handle of the wrong Java type
-			/// throws before the base class takes ownership of it under b.
+			/// throws before the base class takes ownership of it.
 			/// </summary>
-			public ILongListInvoker (IntPtr a, JniHandleOwnership b) : base (Validate (a), b)
+			public ILongListInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
 				// The class is first obtained as a local reference and promoted to a global one
 				// before the local is deleted. Keep that order. A local reference is only valid
 				// within the current JNI frame, and skipping the delete leaks a slot in the local
 				// reference table.
-				IntPtr __java_lang_class_ref   = JNIEnv.GetObjectClass (Handle);
-				class_ref                      = JNIEnv.NewGlobalRef (__java_lang_class_ref);
-				JNIEnv.DeleteLocalRef (__java_lang_class_ref);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			/// <summary>
@@ -403,7 +403,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			IntPtr id_addLong_J;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.google.crypto.tink.shaded.protobuf']/class[@name='Internal.LongList']/method[@name='addLong' and count(parameter)=1 and parameter[1][@type='long']]"
 			[Register ("addLong", "(J)V", "GetAddLong_JHandler")]
-			public unsafe void AddLong (long a)
+			public unsafe void AddLong (long element)
 			{
 				// The lookup string "(J)V" must match the Java method exactly, and so must the
 				// JValue filled below. A mismatch fails at lookup time or passes a wrongly typed
@@ -411,7 +411,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 				if (id_addLong_J == IntPtr.Zero)
 					id_addLong_J = JNIEnv.GetMethodID (class_ref, "addLong", "(J)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (a);
+				__args [0] = new JValue (element);
 				JNIEnv.CallVoidMethod  (Handle, id_addLong_J, __args);
 			}
 

@@ -43,15 +43,15 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 				return global::Android.Runtime.JavaList.ToLocalJniHandle (Java.Lang.Object.GetObject<Internal.IBooleanList> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.SubList (fromIndex, toIndex));
 			}
 
-			public unsafe global::System.Collections.IList SubList (int a, int b)
+			public unsafe global::System.Collections.IList SubList (int fromIndex, int toIndex)
 			{
 				if (id_subList_II == IntPtr.Zero)
 					id_subList_II = JNIEnv.GetMethodID (class_ref, "subList", "(II)Ljava/util/List;");
 				// Arguments live on the stack only for the duration of the call. Their order must
 				// follow the JNI signature "(II)".
 				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (a);
-				__args [1] = new JValue (b);
+				__args [0] = new JValue (fromIndex);
+				__args [1] = new JValue (toIndex);
 				// TransferLocalRef hands the returned local reference to the new wrapper, which
 				// becomes responsible for releasing it. Do not delete it here.
 				return global::Android.Runtime.JavaList.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_subList_II, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -490,35 +490,35 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			protected override global::System.Type ThresholdType {
 				get { return _members.ManagedPeerType; }
 			}
-			public static new global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IDoubleList GetObject (IntPtr a, global::Android.Runtime.JniHandleOwnership b)
+			public static new global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IDoubleList GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IDoubleList> (a, b)!;
+				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IDoubleList> (handle, transfer)!;
 			}
 
 			/// <summary>
 			/// Rejects any handle whose Java object is not a DoubleList. The error message names
 			/// the actual runtime class, which makes a wrong handle easy to trace.
 			/// </summary>
-			static nint Validate (nint a)
+			static nint Validate (nint handle)
 			{
-				if (!global::Android.Runtime.JNIEnv.IsInstanceOf (a, java_class_ref))
-					throw new global::System.InvalidCastException ("Unable to convert instance of type '" + global::Android.Runtime.JNIEnv.GetClassNameFromInstance (a) + "' to type 'com.google.crypto.tink.shaded.protobuf.Internal.DoubleList'.");
-				return a;
+				if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new global::System.InvalidCastException ("Unable to convert instance of type '" + global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle) + "' to type 'com.google.crypto.tink.shaded.protobuf.Internal.DoubleList'.");
+				return handle;
 			}
 
 			/// <summary>
 			/// Validate runs inside the base-constructor argument. A handle that is not a
 			/// DoubleList therefore throws InvalidCastException before the base constructor runs,
-			/// and ownership b is never applied to it.
+			/// and the transfer ownership is never applied to it.
 			/// </summary>
-			public IDoubleListInvoker (nint a, global::Android.Runtime.JniHandleOwnership b) : base (Validate (a), b)
+			public IDoubleListInvoker (nint handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
 				// GetObjectClass returns a local reference that is valid only until the current
 				// JNI frame returns. It is promoted to a global reference kept in class_ref so
 				// later method lookups still work, and the local one is released at once.
-				nint c = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
-				class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (c);
-				global::Android.Runtime.JNIEnv.DeleteLocalRef (c);
+				nint local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (Handle);
+				class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+				global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			protected override void Dispose (bool disposing)
@@ -548,14 +548,14 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_addDouble_D;
-			public unsafe void AddDouble (double a)
+			public unsafe void AddDouble (double element)
 			{
 				// Cached per invoker instance, so every new wrapper repeats this lookup once.
 				if (id_addDouble_D == IntPtr.Zero)
 					id_addDouble_D = JNIEnv.GetMethodID (class_ref, "addDouble", "(D)V");
 				// A single double argument, matching the "(D)V" signature.
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (a);
+				__args [0] = new JValue (element);
 				JNIEnv.CallVoidMethod  (Handle, id_addDouble_D, __args);
 			}
 
@@ -576,12 +576,12 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_getDouble_I;
-			public unsafe double GetDouble (int a)
+			public unsafe double GetDouble (int index)
 			{
 				if (id_getDouble_I == IntPtr.Zero)
 					id_getDouble_I = JNIEnv.GetMethodID (class_ref, "getDouble", "(I)D");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (a);
+				__args [0] = new JValue (index);
 				return JNIEnv.CallDoubleMethod  (Handle, id_getDouble_I, __args);
 			}
 
@@ -602,12 +602,12 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_mutableCopyWithCapacity_I;
-			public unsafe global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int a)
+			public unsafe global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList MutableCopyWithCapacity (int capacity)
 			{
 				if (id_mutableCopyWithCapacity_I == IntPtr.Zero)
 					id_mutableCopyWithCapacity_I = JNIEnv.GetMethodID (class_ref, "mutableCopyWithCapacity", "(I)Lcom/google/crypto/tink/shaded/protobuf/Internal$DoubleList;");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (a);
+				__args [0] = new JValue (capacity);
 				// The Java signature returns a DoubleList, which is exposed here as IProtobufList.
 				// TransferLocalRef gives the returned reference to the wrapper.
 				return global::Java.Lang.Object.GetObject<global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.Internal.IProtobufList> (JNIEnv.CallObjectMethod  (Handle, id_mutableCopyWithCapacity_I, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -630,14 +630,14 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_setDouble_ID;
-			public unsafe double SetDouble (int a, double b)
+			public unsafe double SetDouble (int index, double element)
 			{
 				if (id_setDouble_ID == IntPtr.Zero)
 					id_setDouble_ID = JNIEnv.GetMethodID (class_ref, "setDouble", "(ID)D");
 				// Index first and value second, in the order of the "(ID)D" signature.
 				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (a);
-				__args [1] = new JValue (b);
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (element);
 				return JNIEnv.CallDoubleMethod  (Handle, id_setDouble_ID, __args);
 			}
 
@@ -735,13 +735,13 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_add_Ljava_lang_Object_;
-			public unsafe bool Add (global::Java.Lang.Object? a)
+			public unsafe bool Add (global::Java.Lang.Object? e)
 			{
 				if (id_add_Ljava_lang_Object_ == IntPtr.Zero)
 					id_add_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "add", "(Ljava/lang/Object;)Z");
 				JValue* __args = stackalloc JValue [1];
 				// A null argument is passed as a zero handle, which Java receives as null.
-				__args [0] = new JValue (a == null ? IntPtr.Zero : a.Handle);
+				__args [0] = new JValue (e == null ? IntPtr.Zero : e.Handle);
 				return JNIEnv.CallBooleanMethod (Handle, id_add_Ljava_lang_Object_, __args);
 			}
 
@@ -764,14 +764,14 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_add_ILjava_lang_Object_;
-			public unsafe void Add (int a, global::Java.Lang.Object? b)
+			public unsafe void Add (int index, global::Java.Lang.Object? element)
 			{
 				if (id_add_ILjava_lang_Object_ == IntPtr.Zero)
 					id_add_ILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "add", "(ILjava/lang/Object;)V");
 				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (a);
+				__args [0] = new JValue (index);
 				// A null element is sent to Java as null, not rejected on the managed side.
-				__args [1] = new JValue (b == null ? IntPtr.Zero : b.Handle);
+				__args [1] = new JValue (element == null ? IntPtr.Zero : element.Handle);
 				JNIEnv.CallVoidMethod  (Handle, id_add_ILjava_lang_Object_, __args);
 			}
 
@@ -796,19 +796,19 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_addAll_ILSystem_Collections_ICollection_;
-			public unsafe bool AddAll (int a, global::System.Collections.ICollection? b)
+			public unsafe bool AddAll (int index, global::System.Collections.ICollection? c)
 			{
 				if (id_addAll_ILSystem_Collections_ICollection_ == IntPtr.Zero)
 					id_addAll_ILSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "addAll", "(ILjava/util/Collection;)Z");
 				// ToLocalJniHandle creates a local reference for the collection. The call result
 				// is stored before that reference is deleted, so that repeated calls do not pile
 				// up local references in the current JNI frame.
-				IntPtr native_b = global::Android.Runtime.JavaCollection.ToLocalJniHandle (b);
+				IntPtr native_c = global::Android.Runtime.JavaCollection.ToLocalJniHandle (c);
 				JValue* __args = stackalloc JValue [2];
-				__args [0] = new JValue (a);
-				__args [1] = new JValue (native_b);
+				__args [0] = new JValue (index);
+				__args [1] = new JValue (native_c);
 				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_addAll_ILSystem_Collections_ICollection_, __args);
-				JNIEnv.DeleteLocalRef (native_b);
+				JNIEnv.DeleteLocalRef (native_c);
 				return __ret;
 			}
 
@@ -831,17 +831,17 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_addAll_LSystem_Collections_ICollection_;
-			public unsafe bool AddAll (global::System.Collections.ICollection? a)
+			public unsafe bool AddAll (global::System.Collections.ICollection? c)
 			{
 				if (id_addAll_LSystem_Collections_ICollection_ == IntPtr.Zero)
 					id_addAll_LSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "addAll", "(Ljava/util/Collection;)Z");
 				// Same pattern as the indexed AddAll: the local reference lives only for the
 				// duration of the call.
-				IntPtr native_a = global::Android.Runtime.JavaCollection.ToLocalJniHandle (a);
+				IntPtr native_c = global::Android.Runtime.JavaCollection.ToLocalJniHandle (c);
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_a);
+				__args [0] = new JValue (native_c);
 				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_addAll_LSystem_Collections_ICollection_, __args);
-				JNIEnv.DeleteLocalRef (native_a);
+				JNIEnv.DeleteLocalRef (native_c);
 				return __ret;
 			}
 
@@ -888,14 +888,14 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_contains_Ljava_lang_Object_;
-			public unsafe bool Contains (global::Java.Lang.Object? a)
+			public unsafe bool Contains (global::Java.Lang.Object? o)
 			{
 				if (id_contains_Ljava_lang_Object_ == IntPtr.Zero)
 					id_contains_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "contains", "(Ljava/lang/Object;)Z");
 				JValue* __args = stackalloc JValue [1];
 				// Null is passed through as a zero handle, so the Java side decides how a null
 				// search value is treated.
-				__args [0] = new JValue (a == null ? IntPtr.Zero : a.Handle);
+				__args [0] = new JValue (o == null ? IntPtr.Zero : o.Handle);
 				return JNIEnv.CallBooleanMethod (Handle, id_contains_Ljava_lang_Object_, __args);
 			}
 
@@ -918,17 +918,17 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_containsAll_LSystem_Collections_ICollection_;
-			public unsafe bool ContainsAll (global::System.Collections.ICollection? a)
+			public unsafe bool ContainsAll (global::System.Collections.ICollection? c)
 			{
 				if (id_containsAll_LSystem_Collections_ICollection_ == IntPtr.Zero)
 					id_containsAll_LSystem_Collections_ICollection_ = JNIEnv.GetMethodID (class_ref, "containsAll", "(Ljava/util/Collection;)Z");
 				// The collection is marshalled to a local reference and released after the boolean
 				// result is read.
-				IntPtr native_a = global::Android.Runtime.JavaCollection.ToLocalJniHandle (a);
+				IntPtr native_c = global::Android.Runtime.JavaCollection.ToLocalJniHandle (c);
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_a);
+				__args [0] = new JValue (native_c);
 				bool __ret = JNIEnv.CallBooleanMethod (Handle, id_containsAll_LSystem_Collections_ICollection_, __args);
-				JNIEnv.DeleteLocalRef (native_a);
+				JNIEnv.DeleteLocalRef (native_c);
 				return __ret;
 			}
 
@@ -951,12 +951,12 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 			}
 
 			IntPtr id_equals_Ljava_lang_Object_;
-			public unsafe bool Equals (global::Java.Lang.Object? a)
+			public unsafe bool Equals (global::Java.Lang.Object? o)
 			{
 				if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
 					id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (a == null ? IntPtr.Zero : a.Handle);
+				__args [0] = new JValue (o == null ? IntPtr.Zero : o.Handle);
 				return JNIEnv.CallBooleanMethod (Handle, id_equals_Ljava_lang_Object_, __args);
 			}
 

@@ -91,7 +91,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
         /// other calls.
         /// </summary>
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("CodeQuality", "IDE0060:Remove unused parameter", Justification = "required for constructor overload resolution.")]
-        protected LazyFieldLite(IntPtr a, JniHandleOwnership b) : base(a, b)
+        protected LazyFieldLite(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 

@@ -35,7 +35,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
         /// Internal, so only code in this assembly can wrap a raw handle. Both arguments go
         /// unchanged to the Java.Lang.Object base.
         /// </summary>
-        internal UnknownFieldSetLite(IntPtr a, JniHandleOwnership b) : base(a, b)
+        internal UnknownFieldSetLite(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 

@@ -375,8 +375,8 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 		// declarations exactly.
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/AbstractMessageLite", typeof (global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.AbstractMessageLite));
 
-		// Wraps an existing Java object: a is its handle, and b states whether this peer takes
-		// over that reference.
-		protected AbstractMessageLite (IntPtr a, global::Android.Runtime.JniHandleOwnership b) : base (a, b) {}
+		// Wraps an existing Java object: javaReference is its handle, and transfer states whether
+		// this peer takes over that reference.
+		protected AbstractMessageLite (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }

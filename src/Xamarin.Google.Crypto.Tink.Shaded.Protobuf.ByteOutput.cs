@@ -157,7 +157,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf {
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/ByteOutput", typeof (global::Xamarin.Google.Crypto.Tink.Shaded.Protobuf.ByteOutput));
 
-		protected ByteOutput (IntPtr a, global::Android.Runtime.JniHandleOwnership b) : base (a, b) {}
+		protected ByteOutput (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
 		/// A primitive argument needs no reference, so nothing has to be released after the call.

@@ -130,18 +130,18 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 				get { return _members.ManagedPeerType; }
 			}
 
-			static IntPtr Validate (IntPtr a)
+			static IntPtr Validate (IntPtr handle)
 			{
-				if (!JNIEnv.IsInstanceOf (a, java_class_ref))
-					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (a)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.ProtobufList'.");
-				return a;
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.ProtobufList'.");
+				return handle;
 			}
 
-			public IProtobufListInvoker (IntPtr a, JniHandleOwnership b) : base (Validate (a), b)
+			public IProtobufListInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr __java_lang_class_ref   = JNIEnv.GetObjectClass (Handle);
-				class_ref                      = JNIEnv.NewGlobalRef (__java_lang_class_ref);
-				JNIEnv.DeleteLocalRef (__java_lang_class_ref);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			static Delegate cb_mutableCopyWithCapacity_I;
@@ -247,18 +247,18 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 				get { return _members.ManagedPeerType; }
 			}
 
-			static IntPtr Validate (IntPtr a)
+			static IntPtr Validate (IntPtr handle)
 			{
-				if (!JNIEnv.IsInstanceOf (a, java_class_ref))
-					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (a)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.FloatList'.");
-				return a;
+				if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+					throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.google.crypto.tink.shaded.protobuf.Internal.FloatList'.");
+				return handle;
 			}
 
-			public IFloatListInvoker (IntPtr a, JniHandleOwnership b) : base (Validate (a), b)
+			public IFloatListInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 			{
-				IntPtr __java_lang_class_ref   = JNIEnv.GetObjectClass (Handle);
-				class_ref                      = JNIEnv.NewGlobalRef (__java_lang_class_ref);
-				JNIEnv.DeleteLocalRef (__java_lang_class_ref);
+				IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+				class_ref = JNIEnv.NewGlobalRef (local_ref);
+				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
 			static Delegate cb_addFloat_F;
@@ -278,12 +278,12 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 
 			IntPtr id_addFloat_F;
 			[Register ("addFloat", "(F)V", "GetAddFloat_FHandler")]
-			public unsafe void AddFloat (float a)
+			public unsafe void AddFloat (float element)
 			{
 				if (id_addFloat_F == IntPtr.Zero)
 					id_addFloat_F = JNIEnv.GetMethodID (class_ref, "addFloat", "(F)V");
 				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (a);
+				__args [0] = new JValue (element);
 				JNIEnv.CallVoidMethod  (Handle, id_addFloat_F, __args);
 			}
 
@@ -421,7 +421,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 
 			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/Internal$EnumLite", typeof (IEnumLiteInvoker));
 
-			public IEnumLiteInvoker (IntPtr a, JniHandleOwnership b) : base (a, b)
+			public IEnumLiteInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 			{
 			}
 
@@ -451,7 +451,7 @@ namespace Xamarin.Google.Crypto.Tink.Shaded.Protobuf
 
 			static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/google/crypto/tink/shaded/protobuf/Internal$EnumLiteMap", typeof (IEnumLiteMapInvoker));
 
-			public IEnumLiteMapInvoker (IntPtr a, JniHandleOwnership b) : base (a, b)
+			public IEnumLiteMapInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 			{
 			}
 
