@@ -18,15 +18,24 @@ namespace Java.Util {
 			return JNIEnv.CallBooleanMethod (self.Handle, _members.Id (member, false, false), args);
 		}
 
-		internal static IntPtr Local (System.Collections.ICollection items) => JavaCollection.ToLocalJniHandle (items);
+		/// Calls a member that takes a collection, with the items as a local reference freed afterwards.
+		internal static bool CallWith (string member, IJavaObject self, System.Collections.ICollection items)
+		{
+			IntPtr local = JavaCollection.ToLocalJniHandle (items);
+			try {
+				return Call (member, self, local);
+			} finally {
+				JNIEnv.DeleteLocalRef (local);
+			}
+		}
 
 		bool IsEmpty => JNIEnv.CallBooleanMethod (Handle, _members.Id ("isEmpty.()Z", false, false));
 		int Size () => JNIEnv.CallIntMethod (Handle, _members.Id ("size.()I", false, false));
 		void Clear () => JNIEnv.CallVoidMethod (Handle, _members.Id ("clear.()V", false, false));
 		bool Add (Java.Lang.Object e) => Call ("add.(Ljava/lang/Object;)Z", this, e?.Handle ?? IntPtr.Zero);
 		bool Contains (Java.Lang.Object o) => Call ("contains.(Ljava/lang/Object;)Z", this, o?.Handle ?? IntPtr.Zero);
-		bool AddAll (System.Collections.ICollection c) => Call ("addAll.(Ljava/util/Collection;)Z", this, Local (c));
-		bool ContainsAll (System.Collections.ICollection c) => Call ("containsAll.(Ljava/util/Collection;)Z", this, Local (c));
+		bool AddAll (System.Collections.ICollection c) => CallWith ("addAll.(Ljava/util/Collection;)Z", this, c);
+		bool ContainsAll (System.Collections.ICollection c) => CallWith ("containsAll.(Ljava/util/Collection;)Z", this, c);
 		Java.Lang.Object [] ToArray ()
 			=> (Java.Lang.Object []) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, _members.Id ("toArray.()[Ljava/lang/Object;", false, false)), JniHandleOwnership.TransferLocalRef, typeof (Java.Lang.Object));
 		Java.Lang.Object [] ToArray (Java.Lang.Object [] a)
@@ -63,10 +72,15 @@ namespace Java.Util {
 
 		bool AddAll (int index, System.Collections.ICollection c)
 		{
+			IntPtr items = JavaCollection.ToLocalJniHandle (c);
 			JniArgumentValue* args = stackalloc JniArgumentValue [2];
 			args [0] = new JniArgumentValue (index);
-			args [1] = new JniArgumentValue (ICollection.Local (c));
-			return JNIEnv.CallBooleanMethod (Handle, _members.Id ("addAll.(ILjava/util/Collection;)Z", false, false), args);
+			args [1] = new JniArgumentValue (items);
+			try {
+				return JNIEnv.CallBooleanMethod (Handle, _members.Id ("addAll.(ILjava/util/Collection;)Z", false, false), args);
+			} finally {
+				JNIEnv.DeleteLocalRef (items);
+			}
 		}
 
 		int IndexOf (Java.Lang.Object o)
