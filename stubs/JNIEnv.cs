@@ -144,7 +144,7 @@ namespace Android.Runtime {
 			if (array == IntPtr.Zero)
 				return null;
 			int length = (*E)->GetArrayLength (E, O (array));
-			Array result = elementType == typeof (byte) ? new byte [length] : Array.CreateInstance (elementType, length);
+			Array result = Array.CreateInstance (elementType, length);
 			if (result is byte [] bytes)
 				CopyArray (array, bytes);
 			else
